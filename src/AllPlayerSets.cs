@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Start is empty, so this component does nothing at runtime.
+/// </summary>
+public class AllPlayerSets : MonoBehaviour {
+
+	void Start () 
+	{
+	}
+}

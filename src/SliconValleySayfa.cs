@@ -1,0 +1,6 @@
+using UnityEngine;
+/// <summary>
+/// Empty component; it has no behavior.
+/// </summary>
+public class SliconValleySayfa : MonoBehaviour {
+}

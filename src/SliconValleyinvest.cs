@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Fields are declared but nothing here reads them.
+/// </summary>
+public class SliconValleyinvest : MonoBehaviour {
+
+	public long CollectedCash;
+	public GameObject Ev;
+	public AudioClip _click;
+	public AudioClip _buy;
+	int siralamakac;
+
+}
