@@ -143,6 +143,7 @@ public class LoadingScriptStart : MonoBehaviour {
             GameManager._Para = 1000;
             EncryptedPlayerPrefs.SetString("YeniPara", "1000");
             EncryptedPlayerPrefs.SetInt("PARA", 1000);
+            EncryptedPlayerPrefs.SetInt("OyunailkGirismi", 1);
         }
             // Skipped while oyunbasi is true, so the values in memory are kept.
             if (!GameManager.oyunbasi)

@@ -1,0 +1,165 @@
+using UnityEngine;
+
+/// <summary>
+/// The game's texts. Callers read Lang.Get; the settings and the name screen replace currentLang
+/// with LangEN, LangRU, LangTR or LangSP. Each language overrides every property below.
+/// </summary>
+public abstract class Lang
+{
+    /// <summary>
+    /// English until a setting picks another language.
+    /// </summary>
+    public static Lang currentLang = new LangEN();
+
+    public static Lang Get { get { return currentLang; } }
+
+    public abstract string MailUnitClick { get; }
+    public abstract string isMaili_1_Baslik { get; }
+    public abstract string isMaili_1_1 { get; }
+    public abstract string isMaili_1_2 { get; }
+    public abstract string isMaili_1_3 { get; }
+    public abstract string isMaili_2_Baslik { get; }
+    public abstract string isMaili_2_1 { get; }
+    public abstract string isMaili_2_2 { get; }
+    public abstract string isMaili_2_3 { get; }
+    public abstract string isMaili_3_Baslik { get; }
+    public abstract string isMaili_3_1 { get; }
+    public abstract string isMaili_3_2 { get; }
+    public abstract string isMaili_3_3 { get; }
+    public abstract string isMaili_4_Baslik { get; }
+    public abstract string isMaili_4_1 { get; }
+    public abstract string isMaili_4_2 { get; }
+    public abstract string isMaili_4_3 { get; }
+    public abstract string isMaili_5_Baslik { get; }
+    public abstract string isMaili_5_1 { get; }
+    public abstract string isMaili_5_2 { get; }
+    public abstract string isMaili_5_3 { get; }
+    public abstract string isMaili_6_Baslik { get; }
+    public abstract string isMaili_6_1 { get; }
+    public abstract string isMaili_6_2 { get; }
+    public abstract string isMaili_6_3 { get; }
+    public abstract string isMaili_7_Baslik { get; }
+    public abstract string isMaili_7_1 { get; }
+    public abstract string isMaili_7_2 { get; }
+    public abstract string isMaili_7_3 { get; }
+    public abstract string isMaili_8_Baslik { get; }
+    public abstract string isMaili_8_1 { get; }
+    public abstract string isMaili_8_2 { get; }
+    public abstract string isMaili_8_3 { get; }
+    public abstract string SpamMaili_1_Baslik { get; }
+    public abstract string SpamMaili_1_1 { get; }
+    public abstract string SpamMaili_1_2 { get; }
+    public abstract string SpamMaili_2_Baslik { get; }
+    public abstract string SpamMaili_2_1 { get; }
+    public abstract string SpamMaili_2_2 { get; }
+    public abstract string SpamMaili_3_Baslik { get; }
+    public abstract string SpamMaili_3_1 { get; }
+    public abstract string SpamMaili_3_2 { get; }
+    public abstract string SpamMaili_4_Baslik { get; }
+    public abstract string SpamMaili_4_1 { get; }
+    public abstract string SpamMaili_4_2 { get; }
+    public abstract string BlackMaili_1_Baslik { get; }
+    public abstract string BlackMaili_1_Yazi { get; }
+    public abstract string Bildirim1 { get; }
+    public abstract string Bildirim2 { get; }
+    public abstract string Bildirim3 { get; }
+    public abstract string Bildirim4 { get; }
+    public abstract string Bildirim5 { get; }
+    public abstract string Bildirim6 { get; }
+    public abstract string Bildirim7 { get; }
+    public abstract string Bildirim8 { get; }
+    public abstract string Bildirim9 { get; }
+    public abstract string Bildirim10 { get; }
+    public abstract string Bildirim11 { get; }
+    public abstract string Bildirim12 { get; }
+    public abstract string Bildirim13 { get; }
+    public abstract string Bildirim14 { get; }
+    public abstract string Bildirim15 { get; }
+    public abstract string Bildirim16 { get; }
+    public abstract string Bildirim17 { get; }
+    public abstract string Bildirim18 { get; }
+    public abstract string Bildirim19 { get; }
+    public abstract string Bildirim20 { get; }
+    public abstract string Bildirim21 { get; }
+    public abstract string Bildirim22 { get; }
+    public abstract string Daystext { get; }
+    public abstract string Leveltext { get; }
+    public abstract string fanstext { get; }
+    public abstract string ComptleteText { get; }
+    public abstract string LanguageText { get; }
+    public abstract string MusicText { get; }
+    public abstract string SoundEffectsText { get; }
+    public abstract string ShowinfoBoxText { get; }
+    public abstract string ResetGameText { get; }
+    public abstract string BestFreelancers { get; }
+    public abstract string NameText { get; }
+    public abstract string CoursesAndTrainingsText { get; }
+    public abstract string ClassText { get; }
+    public abstract string HomeMap { get; }
+    public abstract string ShopMap { get; }
+    public abstract string ValleyMap { get; }
+    public abstract string investMap { get; }
+    public abstract string ClubMap { get; }
+    public abstract string CityMapText { get; }
+    public abstract string BusinessOfferText { get; }
+    public abstract string btc1Machine { get; }
+    public abstract string ActiveMachineText { get; }
+    public abstract string DailyRevenueText { get; }
+    public abstract string ActiveBitcoin { get; }
+    public abstract string UpgradeText { get; }
+    public abstract string EarnText { get; }
+    public abstract string UpgradeMoreDaily { get; }
+    public abstract string BuyandUpgrade { get; }
+    public abstract string Guide1 { get; }
+    public abstract string Guide2 { get; }
+    public abstract string Guide3 { get; }
+    public abstract string Guide4 { get; }
+    public abstract string Guide5 { get; }
+    public abstract string Guide6 { get; }
+    public abstract string Guide7 { get; }
+    public abstract string Guide8 { get; }
+    public abstract string Guide9 { get; }
+    public abstract string Guide10 { get; }
+    public abstract string Guide11 { get; }
+    public abstract string Guide12 { get; }
+    public abstract string Guide13 { get; }
+    public abstract string GuideMail1 { get; }
+    public abstract string GuideMail2 { get; }
+    public abstract string GuideDans1 { get; }
+    public abstract string GuideDans2 { get; }
+    public abstract string OyunuBegendinizmi { get; }
+    public abstract string RateUs { get; }
+    public abstract string OkSure { get; }
+    public abstract string BiriParaniCaliyor { get; }
+    public abstract string BesFasterNext { get; }
+    public abstract string ParaKurtardin { get; }
+    public abstract string LamaOduluYouWon { get; }
+    public abstract string Lamabirsaatsonra { get; }
+    public abstract string GamesChoosePlatform { get; }
+    public abstract string GamesPlatformSubtitle { get; }
+    public abstract string GamesChooseCategory { get; }
+    public abstract string GamesOyunismine { get; }
+    public abstract string GamesChooseicon { get; }
+    public abstract string GamesChoosePriority { get; }
+    public abstract string GamesChooseFocussubtitle { get; }
+    public abstract string GamesReadytoBuild { get; }
+    public abstract string GamesSonraki { get; }
+    public abstract string GamesPreview { get; }
+    public abstract string GamesBaslat { get; }
+    public abstract string CouponsMap { get; }
+    public abstract string CouponsSubtitle { get; }
+    public abstract string ResetALL { get; }
+    public abstract string GamesDownloads { get; }
+    public abstract string GamesOnlineUsers { get; }
+    public abstract string GamesStarReviews { get; }
+    public abstract string GamesTotalincome { get; }
+    public abstract string GamesTotalExpense { get; }
+    public abstract string GamesAdsPromotion { get; }
+    public abstract string GamesCreatedGamesTitle { get; }
+    public abstract string CouponsPreviewClick { get; }
+    public abstract string CouponsPreviewTitle { get; }
+    public abstract string CouponsPreviewSubtitle { get; }
+    public abstract string Balonguidetitle { get; }
+    public abstract string Balonguidesubtitle { get; }
+    public abstract string Balonguidebtntext { get; }
+}

@@ -1,0 +1,49 @@
+using System.Globalization;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test starts as the program starts: empty save in a file of its own, the game's statics as their
+/// initialisers set them, the Player's scenes registered.</summary>
+public abstract class GameTest
+{
+    static readonly string save = Path.Combine(Path.GetTempPath(), "game-tests-" + Environment.ProcessId + ".txt");
+
+    protected GameTest()
+    {
+        File.Delete(save);
+        Restart();
+    }
+
+    /// <summary>Ends the running game as quitting does and starts the program again on the same save.</summary>
+    protected static void Restart()
+    {
+        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        Engine.Reset();
+        foreach (Type t in typeof(GameManager).Assembly.GetTypes().Where(t => t.Namespace == null || t.Namespace == "WellaZo"))
+        {
+            foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                if (!f.IsLiteral && !f.IsInitOnly && !t.ContainsGenericParameters) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+            if (!t.ContainsGenericParameters) t.TypeInitializer?.Invoke(null, null);
+        }
+        PlayerPrefs.path = save;
+        Scenes.Register();
+    }
+
+    protected static void Run(params string[] commands)
+    {
+        foreach (string c in commands) Program.Command(c);
+    }
+
+    /// <summary>Starts the game from Loading and waits until Sahne has loaded.</summary>
+    protected static void StartGame()
+    {
+        Engine.LoadScene("Loading");
+        Run("wait 6");
+    }
+
+    protected static GameObject At(string path) => Engine.Find(path) ?? throw new Xunit.Sdk.XunitException("nothing at " + path);
+    protected static string TextAt(string path) => At(path).GetComponent<Text>().text;
+}
