@@ -49,6 +49,12 @@ public class LeftCanvasAreaStas : MonoBehaviour {
         BtcGuncelle();
     }
 
+    // The kept panel is not started again by a scene load, so its name and labels are redrawn here.
+    void OnLevelWasLoaded(int level)
+    {
+        Start();
+    }
+
     void Awake()
     {
         if (instance == null)

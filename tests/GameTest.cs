@@ -9,11 +9,19 @@ using UnityEngine.UI;
 /// initialisers set them, the Player's scenes registered.</summary>
 public abstract class GameTest
 {
+    /// <summary>The game's statics as the program's start left them, read before any test ran.</summary>
+    static readonly List<(FieldInfo, object)> initial = typeof(GameManager).Assembly.GetTypes()
+        .Where(t => (t.Namespace == null || t.Namespace == "WellaZo") && !t.ContainsGenericParameters)
+        .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+        .Where(f => !f.IsLiteral && !f.IsInitOnly).Select(f => (f, f.GetValue(null))).ToList();
+
     static readonly string save = Path.Combine(Path.GetTempPath(), "game-tests-" + Environment.ProcessId + ".txt");
 
     protected GameTest()
     {
+        Engine.Reset();
         File.Delete(save);
+        PlayerPrefs.path = save;
         Restart();
     }
 
@@ -21,13 +29,9 @@ public abstract class GameTest
     protected static void Restart()
     {
         CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        Engine.Quit();
         Engine.Reset();
-        foreach (Type t in typeof(GameManager).Assembly.GetTypes().Where(t => t.Namespace == null || t.Namespace == "WellaZo"))
-        {
-            foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-                if (!f.IsLiteral && !f.IsInitOnly && !t.ContainsGenericParameters) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-            if (!t.ContainsGenericParameters) t.TypeInitializer?.Invoke(null, null);
-        }
+        foreach (var (field, value) in initial) field.SetValue(null, value);
         PlayerPrefs.path = save;
         Scenes.Register();
     }

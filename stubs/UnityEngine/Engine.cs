@@ -1,6 +1,7 @@
 // Stand-in for Unity's player loop: not Unity. It loads scenes from builders that the host registers, calls
-// Awake, OnEnable, Start, Update, OnDisable and OnApplicationQuit by reflection, runs coroutines and Invoke,
-// destroys objects at the frame's end and loads a requested level after that. Frames are 1/30 s of game time.
+// Awake, OnEnable, OnLevelWasLoaded, Start, Update, OnDisable and OnApplicationQuit by reflection, runs
+// coroutines and Invoke, destroys objects at the frame's end and loads a requested level after that, before
+// the next frame's scripts run. Frames are 1/30 s of game time.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -70,6 +71,8 @@ namespace UnityEngine
                 if (!go.destroyed && go.activeInHierarchy)
                     foreach (Component c in go.components.ToList()) Wake(c);
             DestroyDue();
+            int index = scenes.Keys.ToList().IndexOf(name);
+            foreach (MonoBehaviour mb in LiveBehaviours()) if (mb.live) Call(mb, "OnLevelWasLoaded", index);
             PlayerPrefs.Save();
         }
 
@@ -79,9 +82,10 @@ namespace UnityEngine
             pendingLevel = name;
         }
 
-        /// <summary>One frame: Start, Update, Invoke, coroutines, then destroys and a requested level load.</summary>
+        /// <summary>One frame: a level requested between frames, Start, Update, Invoke, coroutines, then destroys and a requested level load.</summary>
         public static void Frame()
         {
+            LoadPending();
             frame++;
             Time.deltaTime = FrameTime;
             Time.time += FrameTime;
@@ -104,12 +108,15 @@ namespace UnityEngine
             }
             routines.RemoveAll(c => c.done);
             DestroyDue();
-            if (pendingLevel != null)
-            {
-                string level = pendingLevel;
-                pendingLevel = null;
-                LoadScene(level);
-            }
+            LoadPending();
+        }
+
+        static void LoadPending()
+        {
+            if (pendingLevel == null) return;
+            string level = pendingLevel;
+            pendingLevel = null;
+            LoadScene(level);
         }
 
         /// <summary>Runs frames for that much game time.</summary>
@@ -313,19 +320,20 @@ namespace UnityEngine
         }
 
         /// <summary>Calls a script's message method; an exception is printed, as Unity's console does, and play goes on.</summary>
-        static void Call(MonoBehaviour mb, string name)
+        static void Call(MonoBehaviour mb, string name, params object[] args)
         {
             Type type = mb.GetType();
             if (!methods.TryGetValue((type, name), out MethodInfo m))
             {
+                Type[] types = args.Select(a => a.GetType()).ToArray();
                 for (Type t = type; m == null && t != null; t = t.BaseType)
-                    m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                    m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, types, null);
                 methods[(type, name)] = m;
             }
             if (m == null) return;
             try
             {
-                object result = m.Invoke(mb, null);
+                object result = m.Invoke(mb, args);
                 if (result is IEnumerator e && name == "Start") StartCoroutine(mb, e);
             }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
