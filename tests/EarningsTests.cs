@@ -130,8 +130,8 @@ public class EarningsTests : GameTest
     [Fact]
     public void ThirtyFourTapsOnTheLlamaPayTheGift()
     {
-        EncryptedPlayerPrefs.SetInt("Level", 2);
         StartGame();
+        GameManager._Level = 2;
         double para = GameManager._Para;
         Run("click Lama", "wait 0.1");
         for (int i = 0; i < 34; i++) Run("click LamaPanel/Tap");
