@@ -10,15 +10,21 @@ public static class Program
 {
     public static void Main(string[] args)
     {
-        CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-        Scenes.Register();
-        if (Environment.GetEnvironmentVariable("http_proxy") == null)
-            Application.internetReachability = NetworkReachability.NotReachable;
+        Setup();
         Engine.LoadScene(args.Length > 0 ? args[0] : "Loading");
         string line;
         while ((line = Console.ReadLine()) != null)
             if (!Command(line)) return;
         Engine.Quit();
+    }
+
+    /// <summary>The scenes registered; without an http_proxy setting no outside host can be reached.</summary>
+    public static void Setup()
+    {
+        CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        Scenes.Register();
+        Application.internetReachability = Environment.GetEnvironmentVariable("http_proxy") == null
+            ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork;
     }
 
     /// <summary>Carries out one typed command; false on quit.</summary>

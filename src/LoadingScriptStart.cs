@@ -144,6 +144,7 @@ public class LoadingScriptStart : MonoBehaviour {
             EncryptedPlayerPrefs.SetString("YeniPara", "1000");
             EncryptedPlayerPrefs.SetInt("PARA", 1000);
             EncryptedPlayerPrefs.SetInt("OyunailkGirismi", 1);
+            EncryptedPlayerPrefs.SetInt("PlayerUniqueid", Random.Range(1, int.MaxValue));
         }
             // Skipped while oyunbasi is true, so the values in memory are kept.
             if (!GameManager.oyunbasi)

@@ -1,4 +1,3 @@
-using System.Globalization;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
@@ -28,12 +27,11 @@ public abstract class GameTest
     /// <summary>Ends the running game as quitting does and starts the program again on the same save.</summary>
     protected static void Restart()
     {
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
         Engine.Quit();
         Engine.Reset();
         foreach (var (field, value) in initial) field.SetValue(null, value);
         PlayerPrefs.path = save;
-        Scenes.Register();
+        Program.Setup();
     }
 
     protected static void Run(params string[] commands)
