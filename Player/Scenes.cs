@@ -138,7 +138,7 @@ public static class Scenes
         Btn("Lama", null, () => lama.SetActive(true));
         Hidden(lama);
 
-        var camera = Make("Main Camera", null, typeof(AnalogGlitch), typeof(DigitalGlitch), typeof(HackEffects));
+        var camera = Make("MainCamera", null, typeof(AnalogGlitch), typeof(DigitalGlitch), typeof(HackEffects));
         var effects = Fill(camera.GetComponent<HackEffects>());
         effects._analog = camera.GetComponent<AnalogGlitch>();
         effects._digital = camera.GetComponent<DigitalGlitch>();

@@ -4,8 +4,6 @@ using Xunit;
 
 public class EarningsTests : GameTest
 {
-    static bool Active(string path) => At(path).activeInHierarchy;
-
     [Fact]
     public void BuyingAMachineCostsItsPriceAndPaysFiftyBitcoinEachNewDay()
     {
@@ -184,13 +182,13 @@ public class EarningsTests : GameTest
     public void GlitchEffectsFollowTheHack()
     {
         StartGame();
-        var analog = At("Main Camera").GetComponent<AnalogGlitch>();
+        var analog = At("MainCamera").GetComponent<AnalogGlitch>();
         GameManager.Hacked = true;
         Run("wait 0.1");
         Assert.False(analog.enabled);
         At("HackUi").SetActive(true);
         Run("wait 0.1");
-        Assert.True(analog.enabled && At("Main Camera").GetComponent<DigitalGlitch>().enabled);
+        Assert.True(analog.enabled && At("MainCamera").GetComponent<DigitalGlitch>().enabled);
         GameManager.Hacked = false;
         Run("wait 0.1");
         Assert.False(analog.enabled);

@@ -14,7 +14,7 @@ public abstract class GameTest
         .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
         .Where(f => !f.IsLiteral && !f.IsInitOnly).Select(f => (f, f.GetValue(null))).ToList();
 
-    static readonly string save = Path.Combine(Path.GetTempPath(), "game-tests-" + Environment.ProcessId + ".txt");
+    protected static readonly string save = Path.Combine(Path.GetTempPath(), "game-tests-" + Environment.ProcessId + ".txt");
 
     protected GameTest()
     {
@@ -47,5 +47,6 @@ public abstract class GameTest
     }
 
     protected static GameObject At(string path) => Engine.Find(path) ?? throw new Xunit.Sdk.XunitException("nothing at " + path);
+    protected static bool Active(string path) => At(path).activeInHierarchy;
     protected static string TextAt(string path) => At(path).GetComponent<Text>().text;
 }

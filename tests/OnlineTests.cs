@@ -24,8 +24,6 @@ public sealed class ServerFixture : IDisposable
 
 public class OnlineTests : GameTest, IClassFixture<ServerFixture>
 {
-    static bool Active(string path) => At(path).activeInHierarchy;
-
     /// <summary>A save that has already been played, as the game writes it.</summary>
     static void PlayedSave(int id, string name, string reputation, int saat = 1)
     {

@@ -4,8 +4,6 @@ using Xunit;
 
 public class SceneTests : GameTest
 {
-    static bool Active(string path) => At(path).activeInHierarchy;
-
     [Fact]
     public void AnOldPlainSaveIsCarriedOverOnce()
     {

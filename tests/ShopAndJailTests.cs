@@ -4,8 +4,6 @@ using Xunit;
 
 public class ShopAndJailTests : GameTest
 {
-    static bool Active(string path) => At(path).activeInHierarchy;
-
     static void OpenShop()
     {
         StartGame();

@@ -21,4 +21,23 @@ public class StartTests : GameTest
         Assert.Equal("$500", TextAt("TopCanvasStatic/_Cash"));
         Assert.Equal(id, EncryptedPlayerPrefs.GetInt("PlayerUniqueid"));
     }
+
+    [Fact]
+    public void TheSaveHidesItsKeysAndValuesAndAnAlteredValueReadsAsNothing()
+    {
+        StartGame();
+        Run("quit");
+        string[] before = File.ReadAllLines(save);
+        EncryptedPlayerPrefs.SetInt("Level", 12);
+        PlayerPrefs.Save();
+        string level = File.ReadAllLines(save).Except(before).Single();
+        Assert.DoesNotContain("Level", File.ReadAllText(save));
+        Assert.DoesNotContain("YeniPara", File.ReadAllText(save));
+        File.WriteAllText(save, File.ReadAllText(save).Replace(level, level.Substring(0, level.Length - 6) + "AAAA=="));
+        PlayerPrefs.path = save;
+        Restart();
+        StartGame();
+        Assert.Equal("0 LEVEL", TextAt("TopCanvasStatic/LevelText"));
+        Assert.Equal("$1.000", TextAt("TopCanvasStatic/_Cash"));
+    }
 }
