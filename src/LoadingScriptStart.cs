@@ -126,7 +126,8 @@ public class LoadingScriptStart : MonoBehaviour {
 
     void GameManagerScript ()
     {
-        // New save: sets the starting experience cap, three job mails, level 1 and 1000 money.
+        // New save: sets the starting experience cap, three job mails, level 1 and 1000 money, then marks
+        // the save as seeded and gives the player the id the highscores are kept under.
         if (EncryptedPlayerPrefs.GetInt("OyunailkGirismi") == 0)
         {
             GameManager.OyunailkGirismi = true;
