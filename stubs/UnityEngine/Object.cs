@@ -131,7 +131,6 @@ namespace UnityEngine
         internal bool awoken, started, live;
 
         public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }
-        public void StopAllCoroutines() { Engine.StopCoroutines(this); }
         public void Invoke(string methodName, float time) { Engine.Invoke(this, methodName, time); }
         public static void print(object message) { Debug.Log(message); }
     }
