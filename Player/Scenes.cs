@@ -91,7 +91,7 @@ public static class Scenes
         name._language.onValueChanged.AddListener(v => name.Languager());
 
         Shared();
-        var gm = Make("GameManager", null, typeof(GameManager), typeof(GunveSaat), typeof(investSystem), typeof(TimeSave), typeof(HackerChecker));
+        var gm = Make("GameManager", null, typeof(GameManager), typeof(GunveSaat), typeof(investSystem), typeof(TimeSave), typeof(HackerChecker), typeof(CharacterChooser));
         Fill(Obj<SoloFan>("SoloFan"));
         var update = Fill(Obj<GuncellemeProblemiSil>("Guncelleme"));
         update._isimyeri = side._nameGetArea;

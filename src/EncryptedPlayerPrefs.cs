@@ -9,7 +9,7 @@ using UnityEngine;
 /// read in the file, and a value altered there reads back as the default (0, 0f or "").
 /// </summary>
 public static class EncryptedPlayerPrefs {
-    const string privateKey = "9ETrEsWaFRach3gexaDr";
+    const string privateKey = "SerbestCalisanKayit-Anahtari-2026";
     static readonly byte[] aesKey = SHA256.HashData(Encoding.UTF8.GetBytes(privateKey));
 
     static string Md5 (string s) {

@@ -27,6 +27,8 @@ public class GuncellemeProblemiSil : MonoBehaviour {
             EncryptedPlayerPrefs.SetInt("isimyazildimi", 1);
             EncryptedPlayerPrefs.SetInt("OyunailkGirismi", 1);
             GameManager._Crystal = EncryptedPlayerPrefs.GetInt("CRYSTAL");
+            GameManager._Para = EncryptedPlayerPrefs.GetInt("PARA");
+            EncryptedPlayerPrefs.SetString("YeniPara", GameManager._Para.ToString());
             GameManager.Fan = EncryptedPlayerPrefs.GetInt("PlayerFan");
             GameManager._Level = EncryptedPlayerPrefs.GetInt("Level");
             EncryptedPlayerPrefs.SetString("PlayerName", PlayerPrefs.GetString("PlayerName"));

@@ -56,11 +56,11 @@ public class OfflineBtcEarnings : MonoBehaviour {
 		EncryptedPlayerPrefs.SetInt ("CollectEdildi", 0);
 		startTime = Convert.ToDateTime(EncryptedPlayerPrefs.GetString ("timesaved"));
 		currentTime = startTime - _phptimeConverted;
-			if(currentTime.Minutes < 0){
-				hesaplama = (currentTime.Minutes/3) * -1 * (OfflineEarningsBtc/22);
+			if((int)currentTime.TotalMinutes < 0){
+				hesaplama = ((int)currentTime.TotalMinutes/3) * -1 * (OfflineEarningsBtc/22);
 			}
-			if(currentTime.Minutes > 0){
-				hesaplama = (currentTime.Minutes/3) *(OfflineEarningsBtc/22);
+			if((int)currentTime.TotalMinutes > 0){
+				hesaplama = ((int)currentTime.TotalMinutes/3) *(OfflineEarningsBtc/22);
 			}
 		_parasi.text = hesaplama.ToString().formatStringWithDot() + "btc";
 			if(hesaplama >= 1){

@@ -3,7 +3,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Shows numbered notifications (Lang.Get.Bildirim1 to Bildirim22) in the scene's info box for two
-/// seconds, while the info box setting is on. 23 is the valley buildings' pay.
+/// seconds, while the info box setting is on. 23 is the valley buildings' pay, whose sum is
+/// started again once shown.
 /// </summary>
 public class infoManager : MonoBehaviour {
     public static bool info_on;
@@ -22,7 +23,10 @@ public class infoManager : MonoBehaviour {
         if (!info_on || instance == null)
             return;
         if (n == 23)
+        {
             instance._infotext.text = Lang.Get.Bildirim1 + " $" + ExtensionMethod.formatStringWithDot(investSystem.parainfo.ToString());
+            investSystem.parainfo = 0;
+        }
         else
             instance._infotext.text = (string)typeof(Lang).GetProperty("Bildirim" + n).GetValue(Lang.Get);
         instance._infobox.SetActive(true);

@@ -91,6 +91,8 @@ public class EarningsTests : GameTest
         Assert.Equal(2400, EncryptedPlayerPrefs.GetInt("invest1cashtopla"));
         Assert.Equal(para + 1060 + 660, GameManager._Para);
         Assert.Equal("You earn $1.000", TextAt("infoManager/_infobox/_infotext"));
+        Run("wait 60");
+        Assert.Equal("You earn $1.000", TextAt("infoManager/_infobox/_infotext"));
     }
 
     [Fact]

@@ -41,12 +41,12 @@ public class OnlineTests : GameTest, IClassFixture<ServerFixture>
     {
         PlayedSave(1, "Ada", "0");
         EncryptedPlayerPrefs.SetInt("MiningMachine", 1);
-        EncryptedPlayerPrefs.SetString("timesaved", DateTime.UtcNow.AddMinutes(-30).ToString());
+        EncryptedPlayerPrefs.SetString("timesaved", DateTime.UtcNow.AddMinutes(-120).ToString());
         StartGame();
         Assert.True(Active("OfflineBtc/_collectarea"));
-        Assert.Equal("20btc", TextAt("OfflineBtc/_collectarea/_parasi"));
+        Assert.Equal("80btc", TextAt("OfflineBtc/_collectarea/_parasi"));
         Run("click OfflineBtc/_collectarea/Collect");
-        Assert.Equal(20, EncryptedPlayerPrefs.GetInt("CRYSTAL"));
+        Assert.Equal(80, EncryptedPlayerPrefs.GetInt("CRYSTAL"));
         Assert.False(Active("OfflineBtc/_collectarea"));
     }
 
@@ -82,6 +82,7 @@ public class OnlineTests : GameTest, IClassFixture<ServerFixture>
     public void ScoresComeBackHighestFirstAndAFlaggedPlayerPostsOne()
     {
         PlayedSave(1, "Ada", "2500000");
+        EncryptedPlayerPrefs.SetInt("AktifChar", 2);
         StartGame();
         Restart();
         PlayedSave(2, "Bo", "300");
@@ -94,5 +95,6 @@ public class OnlineTests : GameTest, IClassFixture<ServerFixture>
         StartGame();
         string[] lines = At("Leaderboard/_content").transform.Cast<Transform>().Select(t => t.GetComponent<UnityEngine.UI.Text>().text).ToArray();
         Assert.Equal(new[] { "1. Ada  2.500*Million", "2. Bo  300", "3. Cem  1" }, lines);
+        Assert.Equal("Ada|2.500*Million|2", HSController.Instance.onlineHighscore[0]);
     }
 }

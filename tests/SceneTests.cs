@@ -14,6 +14,8 @@ public class SceneTests : GameTest
         PlayerPrefs.SetString("PlayerName", "Old");
         StartGame();
         Assert.Equal(1400, EncryptedPlayerPrefs.GetInt("PARA"));
+        Run("wait 0.3");
+        Assert.Equal("$1.400", TextAt("TopCanvasStatic/_Cash"));
         Assert.Equal(7, EncryptedPlayerPrefs.GetInt("Level"));
         Assert.Equal(30, GameManager._Crystal);
         Assert.Equal("Old", EncryptedPlayerPrefs.GetString("PlayerName"));
@@ -25,6 +27,7 @@ public class SceneTests : GameTest
         StartGame();
         Assert.False(Active("Guncelleme/_guncellemeui"));
         Assert.Equal("7 LEVEL", TextAt("TopCanvasStatic/LevelText"));
+        Assert.Equal("$1.400", TextAt("TopCanvasStatic/_Cash"));
     }
 
     [Fact]
