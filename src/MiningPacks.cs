@@ -202,7 +202,7 @@ public class MiningPacks : MonoBehaviour {
         }
         else
         {
-            // A failed buy disables the button; only a later successful buy turns it back on.
+            // A failed buy disables the button until Update sees the money cover the price.
             _pack1.interactable = false;
             SoundManager.instance.RandomizeSfx(_warning);
         }
@@ -216,6 +216,10 @@ public class MiningPacks : MonoBehaviour {
 		if(aktifmakine == 7 && _pack1.interactable)
         {
             _pack1.interactable = false;
+        }
+        else if (aktifmakine != 7 && GameManager._Para >= UcretNew)
+        {
+            _pack1.interactable = true;
         }
 	}
 }

@@ -10,13 +10,13 @@ public class Numbertester : MonoBehaviour {
 
 	void Start(){
 		_text = GetComponent<Text> ();
-		_paya = Convert.ToInt64 (PlayerPrefs.GetString ("sss"));
+		_paya = Convert.ToInt64 (PlayerPrefs.GetString ("sss", "0"));
 	}
 
 	void Update(){
 		_st = _paya.ToString ().formatStringWithDot ();
-		_text.text = _st.Substring (0, 4) + " B"; 
-		_converted.text = Convert.ToInt64 (PlayerPrefs.GetString ("sss")).ToString ();
+		_text.text = _st.Substring (0, Math.Min (4, _st.Length)) + " B"; 
+		_converted.text = Convert.ToInt64 (PlayerPrefs.GetString ("sss", "0")).ToString ();
 
 		PlayerPrefs.SetString ("sss", _paya.ToString ());
 	}

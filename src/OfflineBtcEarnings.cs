@@ -34,7 +34,6 @@ public class OfflineBtcEarnings : MonoBehaviour {
 			else{
 				StartCoroutine (GetData ());
 				Invoke ("Checkinvests", 0.2f);
-				Invoke ("Cashle", 0.4f);
 				EncryptedPlayerPrefs.SetInt ("ZamaniAtlat", 0);
 				acildi = true;
 			}
@@ -49,6 +48,8 @@ public class OfflineBtcEarnings : MonoBehaviour {
 		yield return www;
 		_phptime = www.text;
 		_phptimeConverted = Convert.ToDateTime(_phptime);
+		// Counted only once the server's time is in, and after Checkinvests.
+		Invoke ("Cashle", 0.4f);
 	}
 
 	void Cashle(){

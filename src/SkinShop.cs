@@ -10,8 +10,7 @@ public class SkinShop : MonoBehaviour {
 	public Text _fiyat;
 	GameObject _purchasedinfo;
 	/// <summary>
-	/// A skin that has just been bought also passes the second check, so the selected popup is
-	/// shown twice.
+	/// A skin is bought, refused for too few crystals, or, when owned, reselected: one of the three.
 	/// </summary>
 	public void Char1Buy(){
 		if (GameManager._Crystal >= fiyat && EncryptedPlayerPrefs.GetInt ("Char" + SkinCharNum.ToString () + "SatinAlindi") == 0) {
@@ -21,11 +20,11 @@ public class SkinShop : MonoBehaviour {
 			GameManager._Crystal -= fiyat;
 			EncryptedPlayerPrefs.SetInt ("CRYSTAL", GameManager._Crystal);
 			satinaldiminfo ();
-		}else if(GameManager._Crystal < fiyat){
+		}else if(GameManager._Crystal < fiyat && EncryptedPlayerPrefs.GetInt ("Char" + SkinCharNum.ToString () + "SatinAlindi") == 0){
 			infoManager.information (7);
 		}
 		// An owned skin is reselected without charging again.
-		if (EncryptedPlayerPrefs.GetInt ("Char" + SkinCharNum.ToString () + "SatinAlindi") == 1) {
+		else if (EncryptedPlayerPrefs.GetInt ("Char" + SkinCharNum.ToString () + "SatinAlindi") == 1) {
 			EncryptedPlayerPrefs.SetInt ("AktifChar", SkinCharNum);
 			_fiyat.text = "PURCHASED";
 			satinaldiminfo ();

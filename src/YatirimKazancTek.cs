@@ -16,10 +16,10 @@ public class YatirimKazancTek : MonoBehaviour
     void Start()
     {
         OfisNum = transform.GetSiblingIndex(); //sıra numarasıyla eşleştiriyorum KAÇINCI SÜTUNDA BULUNUYOR DİYE
-        StartCoroutine(MaxTimerGet());
         // Integer division makes the delay whole seconds: indexes 0–12 wait 0 s, and 13–25 wait 1
         // s.
         waitforsec = OfisNum / 13;
+        StartCoroutine(MaxTimerGet());
 
         // A stored value that double.Parse cannot read throws here and ends Start before the total
         // is added.

@@ -26,10 +26,11 @@ public class isBaslikUi : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// OnEnable can run before Start, when baslik is still unassigned.
+	/// OnEnable can run before Start, so it fetches baslik itself.
 	/// </summary>
 	void OnEnable () {
 		if (GameManager.isAlindimi==true) {
+			baslik = GetComponent<Text> ();
 			baslik.text = EncryptedPlayerPrefs.GetString ("SonBaslik").ToString ();
 			Invoke ("Checker", 0.2f);
 		}

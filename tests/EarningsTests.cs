@@ -37,6 +37,9 @@ public class EarningsTests : GameTest
         Assert.False(At("BitcoinRoom/Buy").GetComponent<Button>().interactable);
         Assert.Equal("_warning", SoundManager.instance.efxSource.clip.name);
         Assert.Equal(499, GameManager._Para);
+        GameManager._Para = 500;
+        Run("wait 0.1", "click BitcoinRoom/Buy");
+        Assert.Equal(0, GameManager._Para);
 
         EncryptedPlayerPrefs.SetInt("MiningMachine", 7);
         Restart();
@@ -133,7 +136,7 @@ public class EarningsTests : GameTest
         StartGame();
         GameManager._Level = 2;
         double para = GameManager._Para;
-        Run("click Lama", "wait 0.1");
+        Assert.DoesNotContain("NullReferenceException", Printed("click Lama", "wait 0.1"));
         for (int i = 0; i < 34; i++) Run("click LamaPanel/Tap");
         Run("wait 7");
         Run("wait 0.5", "click LamaPanel/Close");

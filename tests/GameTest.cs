@@ -39,6 +39,17 @@ public abstract class GameTest
         foreach (string c in commands) Program.Command(c);
     }
 
+    /// <summary>Runs the commands and returns what they printed.</summary>
+    protected static string Printed(params string[] commands)
+    {
+        TextWriter console = Console.Out;
+        var printed = new StringWriter();
+        Console.SetOut(printed);
+        try { Run(commands); }
+        finally { Console.SetOut(console); }
+        return printed.ToString();
+    }
+
     /// <summary>Starts the game from Loading and waits until Sahne has loaded.</summary>
     protected static void StartGame()
     {

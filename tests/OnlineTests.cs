@@ -51,6 +51,27 @@ public class OnlineTests : GameTest, IClassFixture<ServerFixture>
     }
 
     [Fact]
+    public void WhenTheTimeServerDoesNotAnswerNoBitcoinIsOffered()
+    {
+        string proxy = Environment.GetEnvironmentVariable("http_proxy");
+        Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:9");
+        WWW.ResetClient();
+        try
+        {
+            PlayedSave(1, "Ada", "0");
+            EncryptedPlayerPrefs.SetInt("MiningMachine", 1);
+            EncryptedPlayerPrefs.SetString("timesaved", DateTime.UtcNow.AddMinutes(-120).ToString());
+            StartGame();
+            Assert.False(Active("OfflineBtc/_collectarea"));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("http_proxy", proxy);
+            WWW.ResetClient();
+        }
+    }
+
+    [Fact]
     public void WithoutNetworkTheOfflineBitcoinIsSkipped()
     {
         PlayedSave(1, "Ada", "0");

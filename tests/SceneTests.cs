@@ -226,7 +226,9 @@ public class SceneTests : GameTest
         EncryptedPlayerPrefs.SetString("SonBaslik", "Logo design");
         EncryptedPlayerPrefs.SetInt("SonisParasi", 1500);
         EncryptedPlayerPrefs.SetInt("EmailAlindimi", 1);
-        StartGame();
+        EncryptedPlayerPrefs.SetInt("isAlindimi", 1);
+        Engine.LoadScene("Loading");
+        Assert.DoesNotContain("NullReferenceException", Printed("wait 6"));
         Assert.Equal("Logo design", TextAt("MailHeader"));
         Assert.Equal("$1.500", TextAt("MailHeader/_Fiyat"));
         Assert.Equal(1500, EncryptedPlayerPrefs.GetInt("KazanilanMailParasi"));

@@ -24,6 +24,15 @@ public class SidePanelTests : GameTest
     }
 
     [Fact]
+    public void TheNumberTesterShowsANeverSavedNumberAsZero()
+    {
+        var tester = new GameObject("Tester", typeof(UnityEngine.UI.Text), typeof(Numbertester)).GetComponent<Numbertester>();
+        tester._converted = new GameObject("Converted", typeof(UnityEngine.UI.Text)).GetComponent<UnityEngine.UI.Text>();
+        Assert.DoesNotContain("Exception", Printed("wait 0.1"));
+        Assert.Equal("0 B", TextAt("Tester"));
+    }
+
+    [Fact]
     public void SoloFanShortensBillionsAndTrillions()
     {
         StartGame();

@@ -47,6 +47,8 @@ namespace WellaZo
             lamacheck = false;
             _lama.value = 0;
             animatedGiftBox.gameObject.SetActive(true);
+            // The first opening runs this before Start, so the animator is fetched here too.
+            _anim = gameObject.GetComponent<Animator>();
             _anim.SetBool("WON", false);
         }
 
