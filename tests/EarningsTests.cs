@@ -136,7 +136,7 @@ public class EarningsTests : GameTest
         StartGame();
         GameManager._Level = 2;
         double para = GameManager._Para;
-        Assert.DoesNotContain("NullReferenceException", Printed("click Lama", "wait 0.1"));
+        Assert.DoesNotContain("NullReferenceException", Printed(() => Run("click Lama", "wait 0.1")));
         for (int i = 0; i < 34; i++) Run("click LamaPanel/Tap");
         Run("wait 7");
         Run("wait 0.5", "click LamaPanel/Close");

@@ -39,13 +39,13 @@ public abstract class GameTest
         foreach (string c in commands) Program.Command(c);
     }
 
-    /// <summary>Runs the commands and returns what they printed.</summary>
-    protected static string Printed(params string[] commands)
+    /// <summary>Plays and returns what the game printed meanwhile.</summary>
+    protected static string Printed(Action play)
     {
         TextWriter console = Console.Out;
         var printed = new StringWriter();
         Console.SetOut(printed);
-        try { Run(commands); }
+        try { play(); }
         finally { Console.SetOut(console); }
         return printed.ToString();
     }

@@ -227,8 +227,7 @@ public class SceneTests : GameTest
         EncryptedPlayerPrefs.SetInt("SonisParasi", 1500);
         EncryptedPlayerPrefs.SetInt("EmailAlindimi", 1);
         EncryptedPlayerPrefs.SetInt("isAlindimi", 1);
-        Engine.LoadScene("Loading");
-        Assert.DoesNotContain("NullReferenceException", Printed("wait 6"));
+        Assert.DoesNotContain("NullReferenceException", Printed(StartGame));
         Assert.Equal("Logo design", TextAt("MailHeader"));
         Assert.Equal("$1.500", TextAt("MailHeader/_Fiyat"));
         Assert.Equal(1500, EncryptedPlayerPrefs.GetInt("KazanilanMailParasi"));

@@ -28,7 +28,7 @@ public class SidePanelTests : GameTest
     {
         var tester = new GameObject("Tester", typeof(UnityEngine.UI.Text), typeof(Numbertester)).GetComponent<Numbertester>();
         tester._converted = new GameObject("Converted", typeof(UnityEngine.UI.Text)).GetComponent<UnityEngine.UI.Text>();
-        Assert.DoesNotContain("Exception", Printed("wait 0.1"));
+        Assert.DoesNotContain("Exception", Printed(() => Run("wait 0.1")));
         Assert.Equal("0 B", TextAt("Tester"));
     }
 
