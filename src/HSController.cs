@@ -12,22 +12,22 @@ public class HSController : MonoBehaviour
 	long score;
 	private string scorestring;
 	private int imgnum;
-	private static HSController instance6;
+	private static HSController instance;
 	public string[] onlineHighscore;
 
 	public static HSController Instance
 	{
 		get{
-			return instance6;
+			return instance;
 		}
 	}
 
 	void Awake(){
 		DontDestroyOnLoad (gameObject);
-		if(instance6 == null){
-			instance6 = this;
+		if(instance == null){
+			instance = this;
 		}
-		else if (instance6 != this){
+		else if (instance != this){
 			Destroy (gameObject);
 			return;
 		}

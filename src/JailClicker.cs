@@ -9,7 +9,7 @@ public class JailClicker : MonoBehaviour
     public Slider JailSlider;
     private int jailpuan;
     private float timer;
-    private int timer2;
+    private int gecenSaniye;
     private GameObject Effect;
     private bool checkfirst;
     public Text Days;
@@ -45,10 +45,10 @@ public class JailClicker : MonoBehaviour
         if (!mesgul)
         {
             timer += Time.deltaTime;
-            timer2 = (int)timer;
+            gecenSaniye = (int)timer;
             // Each elapsed second adds one point; the bar moves towards the target at up to 1255
             // per second.
-            JailSlider.value = Mathf.MoveTowards(JailSlider.value, jailpuan + timer2, 1255 * Time.deltaTime);
+            JailSlider.value = Mathf.MoveTowards(JailSlider.value, jailpuan + gecenSaniye, 1255 * Time.deltaTime);
         }
         
         // Remaining points are shown as days and can go negative; JailClick puts "0" in its place.

@@ -20,7 +20,7 @@ public class LockedAreaFreelancer : MonoBehaviour
     private DateTime hours2;
     private double HesapBtc;
     public float KatDeger;
-    private TimeSpan eksiltmeString;
+    private TimeSpan eksilenSure;
     // Use this for initialization
     void Start()
     {
@@ -52,8 +52,8 @@ public class LockedAreaFreelancer : MonoBehaviour
     {
         _ayar = DateTime.Now - _timesette;
         _kalan = _ayar.TotalSeconds; // slider'in degeri
-        eksiltmeString = hours2 - System.DateTime.Now; // metinlerdeki eksilen time
-        _timer.text = string.Format("{0:D2}:{1:D2}:{2:D2}", eksiltmeString.Hours, eksiltmeString.Minutes, eksiltmeString.Seconds);
+        eksilenSure = hours2 - System.DateTime.Now; // metinlerdeki eksilen time
+        _timer.text = string.Format("{0:D2}:{1:D2}:{2:D2}", eksilenSure.Hours, eksilenSure.Minutes, eksilenSure.Seconds);
         // Past two hours the slot is saved as unlocked for good.
         if (_kalan > 7200) // eksiltme 0 olunca artik farketmiyor diye 7200 verdim
         {
@@ -62,7 +62,7 @@ public class LockedAreaFreelancer : MonoBehaviour
         }
         // Price drops with the seconds left: with KatDeger 1, one hour left gives 3600*6/3.6 =
         // 6000 BTC.
-        HesapBtc = eksiltmeString.TotalSeconds * 6 / (3.6f * KatDeger);
+        HesapBtc = eksilenSure.TotalSeconds * 6 / (3.6f * KatDeger);
         _timeslider.value = (float)_kalan;
         _btcodeLang.text = ((int)HesapBtc).ToString() + " BTC";
     }

@@ -39,11 +39,11 @@ public class OfflineinvestEarnings : MonoBehaviour {
 
 	void Craft(){
 		_cash = Resources.Load<GameObject> ("Offline/CollectCash");
-		GameObject index1 = Instantiate (_cash, new Vector3 (0, 0, 0), Quaternion.identity);
+		GameObject clone = Instantiate (_cash, new Vector3 (0, 0, 0), Quaternion.identity);
 
-		index1.transform.SetParent (_collectarea.transform);
-		index1.GetComponent<RectTransform> ().anchoredPosition = new Vector2 (0, 0);
-		index1.transform.localScale = new Vector2 (1, 1); 
+		clone.transform.SetParent (_collectarea.transform);
+		clone.GetComponent<RectTransform> ().anchoredPosition = new Vector2 (0, 0);
+		clone.transform.localScale = new Vector2 (1, 1); 
 	}
 
 	IEnumerator Cashle(){
@@ -103,11 +103,11 @@ public class OfflineinvestEarnings : MonoBehaviour {
 
 	private void CreateJobEarned(){
 		_effect = Resources.Load<GameObject> ("Effect/OfflineEarning");
-		GameObject index1 = Instantiate (_effect, new Vector3 (0, 0, 0), Quaternion.identity);
+		GameObject clone = Instantiate (_effect, new Vector3 (0, 0, 0), Quaternion.identity);
 
-		index1.transform.SetParent (_gamemanager.transform);
-		index1.transform.localScale = new Vector3 (1.0f, 1.0f, 1.0f);
-		index1.transform.position = new Vector3 (0.0f, -0.61f, 0f);
+		clone.transform.SetParent (_gamemanager.transform);
+		clone.transform.localScale = new Vector3 (1.0f, 1.0f, 1.0f);
+		clone.transform.position = new Vector3 (0.0f, -0.61f, 0f);
 	}
 
 	public void Collectit(){

@@ -38,9 +38,9 @@ public class OfisKazancCreator : MonoBehaviour {
 
 	private void HesaplaveKoy(){
 		_OfisScripts = Resources.Load<GameObject> ("ofis/OfisOpened");
-		GameObject index1 = Instantiate (_OfisScripts, new Vector3 (0, 0, 0), Quaternion.identity);
+		GameObject clone = Instantiate (_OfisScripts, new Vector3 (0, 0, 0), Quaternion.identity);
 
 
-		index1.transform.SetParent (this.gameObject.transform);
+		clone.transform.SetParent (this.gameObject.transform);
 	}
 }

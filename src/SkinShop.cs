@@ -38,12 +38,12 @@ public class SkinShop : MonoBehaviour {
 	}
 	void satinaldiminfo(){
 		_purchasedinfo = Resources.Load ("Shop/SelectedShop", typeof(GameObject))as GameObject;
-		GameObject lvlUpPref = Instantiate (_purchasedinfo, new Vector3 (0, 0, 0), Quaternion.identity);
-		lvlUpPref.transform.SetParent (transform.gameObject.transform);
-		lvlUpPref.transform.position = new Vector3 (0, 90, 0);
-		lvlUpPref.transform.localScale = new Vector2(1,1);
+		GameObject clone = Instantiate (_purchasedinfo, new Vector3 (0, 0, 0), Quaternion.identity);
+		clone.transform.SetParent (transform.gameObject.transform);
+		clone.transform.position = new Vector3 (0, 90, 0);
+		clone.transform.localScale = new Vector2(1,1);
 		// The anchored position overrides the world position set above.
-		lvlUpPref.GetComponent<RectTransform> ().anchoredPosition = new Vector3 (0, 90, 0);
+		clone.GetComponent<RectTransform> ().anchoredPosition = new Vector3 (0, 90, 0);
 	}
 	// Use this for initialization
 	void Start () {

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class TestScript : MonoBehaviour {
-	private static TestScript instance5;
+	private static TestScript instance;
 	public string UniqueID;
 	public string Name;
 	public int Score;
@@ -9,7 +9,7 @@ public class TestScript : MonoBehaviour {
 	public static TestScript Instance{
 		get{
 			{
-				return instance5;
+				return instance;
 			}
 		}
 	}

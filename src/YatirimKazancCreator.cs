@@ -55,7 +55,7 @@ public class YatirimKazancCreator : MonoBehaviour
     {
 
         _OfisScripts = Resources.Load<GameObject>("ofis/YatirimOpened");
-        var _kodpk = Instantiate(_OfisScripts, new Vector3(0f, 0f, 0f), Quaternion.identity);
-        _kodpk.transform.SetParent(gameObject.transform);
+        var clone = Instantiate(_OfisScripts, new Vector3(0f, 0f, 0f), Quaternion.identity);
+        clone.transform.SetParent(gameObject.transform);
     }
 }
