@@ -58,7 +58,7 @@ public class JailClicker : MonoBehaviour
     void CreateEffect()
     {
         Effect = Resources.Load<GameObject>("Effect/JailClickEffect");
-        var clone = Instantiate(Effect, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
+        var clone = Instantiate(Effect, new Vector3(0, 0, 0), Quaternion.identity);
         clone.transform.SetParent(gameObject.transform);
         clone.transform.localScale = new Vector3(1f, 1f, 1f);
         clone.transform.position = new Vector3(0, 0, 0);

@@ -45,7 +45,7 @@ public class LockedAreaFreelancer : MonoBehaviour
     }
     private void TimerSet()
     {
-        _timesette = Convert.ToDateTime(DateTime.Now);  // son timeı kaydediyoruz.
+        _timesette = DateTime.Now;  // son timeı kaydediyoruz.
         EncryptedPlayerPrefs.SetString("Freelancertimesave" + LockedNumber.ToString(), _timesette.ToString());
     }
     void Update()

@@ -78,8 +78,6 @@ public class MiningPacks : MonoBehaviour {
         // the "M" text.
         if (UcretNew > 1000000)
         {
-            string str = UcretNew.ToString();
-            string str1 = ExtensionMethod.formatStringWithDot(str);
             _fiyat.text = "MAX";
         }
     }

@@ -18,7 +18,7 @@ public class TimeSave : MonoBehaviour
     {
         // ToString() formats with the current culture, so reading it back depends on the same
         // culture.
-        _phptimeConverted = Convert.ToDateTime(DateTime.UtcNow);
+        _phptimeConverted = DateTime.UtcNow;
         EncryptedPlayerPrefs.SetString("timesaved", _phptimeConverted.ToString());
     }
 

@@ -10,7 +10,7 @@ public class isBaslikUi : MonoBehaviour {
 	int fiyatayarla;
 	void Start () {
 		baslik = GetComponent<Text> ();
-		baslik.text=EncryptedPlayerPrefs.GetString("SonBaslik").ToString();
+		baslik.text=EncryptedPlayerPrefs.GetString("SonBaslik");
 		_Fiyat.text = string.Empty;
 		// Price is filled 0.2 seconds later, so EmailAlindimi is read after that delay.
 		Invoke ("Checker", 0.2f);
@@ -31,7 +31,7 @@ public class isBaslikUi : MonoBehaviour {
 	void OnEnable () {
 		if (GameManager.isAlindimi==true) {
 			baslik = GetComponent<Text> ();
-			baslik.text = EncryptedPlayerPrefs.GetString ("SonBaslik").ToString ();
+			baslik.text = EncryptedPlayerPrefs.GetString ("SonBaslik");
 			Invoke ("Checker", 0.2f);
 		}
 	}
