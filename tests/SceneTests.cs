@@ -72,11 +72,7 @@ public class SceneTests : GameTest
         Run("click Settings/ReSahne", "wait 0.1");
         Assert.Equal("Dil", TextAt("Settings/Labels/languages").Substring(0, 3));
         Assert.Equal("0 /GÜN", TextAt("TopCanvasStatic/_gun"));
-        var output = new StringWriter();
-        Console.SetOut(output);
-        Run("click Settings/RateUs");
-        Console.SetOut(new StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
-        Assert.Contains("market://details?id=", output.ToString());
+        Assert.Contains("market://details?id=", Printed(() => Run("click Settings/RateUs")));
     }
 
     [Fact]
