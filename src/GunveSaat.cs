@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// The game clock. A day lasts maxSaat seconds at 1x; the bought speed (GunUpgrade.Gunxnow) makes it
-/// up to four times faster. At the day's end saat goes back to 0, which every daily payout waits for.
+/// up to five times faster. At the day's end saat goes back to 0, which every daily payout waits for.
 /// </summary>
 public class GunveSaat : MonoBehaviour {
     public static float saat;

@@ -77,6 +77,8 @@ public class ResetGame : MonoBehaviour {
 		// the saved keys.
 		GameManager._Para = 0;
 		MiningManager.aktifmakine = 0;
+		// Lets MiningManager load its timer, RAM and upgrade again from the wiped save.
+		MiningManager.oyunbasiCheck = false;
 		GunveSaat.saat = 0;
 		GunveSaat.DailyGun = 0;
 		
