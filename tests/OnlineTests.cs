@@ -10,15 +10,20 @@ public sealed class ServerFixture : IDisposable
     public ServerFixture()
     {
         app.StartAsync().Wait();
-        Environment.SetEnvironmentVariable("http_proxy", app.Urls.First());
-        WWW.ResetClient();
+        UseProxy(app.Urls.First());
     }
 
     public void Dispose()
     {
-        Environment.SetEnvironmentVariable("http_proxy", null);
-        WWW.ResetClient();
+        UseProxy(null);
         app.StopAsync().Wait();
+    }
+
+    /// <summary>Points the game's web requests at the given proxy from the next request on.</summary>
+    public static void UseProxy(string url)
+    {
+        Environment.SetEnvironmentVariable("http_proxy", url);
+        WWW.ResetClient();
     }
 }
 
@@ -36,13 +41,19 @@ public class OnlineTests : GameTest, IClassFixture<ServerFixture>
         EncryptedPlayerPrefs.SetInt("SaatKac", saat);
     }
 
-    [Fact]
-    public void OfflineMachinesEarnBitcoinForTheTimeAway()
+    /// <summary>Starts a played save that owns one mining machine and was last seen two hours ago.</summary>
+    static void StartOneMachineTwoHoursAway()
     {
         PlayedSave(1, "Ada", "0");
         EncryptedPlayerPrefs.SetInt("MiningMachine", 1);
         EncryptedPlayerPrefs.SetString("timesaved", DateTime.UtcNow.AddMinutes(-120).ToString());
         StartGame();
+    }
+
+    [Fact]
+    public void OfflineMachinesEarnBitcoinForTheTimeAway()
+    {
+        StartOneMachineTwoHoursAway();
         Assert.True(Active("OfflineBtc/_collectarea"));
         Assert.Equal("80btc", TextAt("OfflineBtc/_collectarea/_parasi"));
         Run("click OfflineBtc/_collectarea/Collect");
@@ -54,20 +65,15 @@ public class OnlineTests : GameTest, IClassFixture<ServerFixture>
     public void WhenTheTimeServerDoesNotAnswerNoBitcoinIsOffered()
     {
         string proxy = Environment.GetEnvironmentVariable("http_proxy");
-        Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:9");
-        WWW.ResetClient();
+        ServerFixture.UseProxy("http://127.0.0.1:9");
         try
         {
-            PlayedSave(1, "Ada", "0");
-            EncryptedPlayerPrefs.SetInt("MiningMachine", 1);
-            EncryptedPlayerPrefs.SetString("timesaved", DateTime.UtcNow.AddMinutes(-120).ToString());
-            StartGame();
+            StartOneMachineTwoHoursAway();
             Assert.False(Active("OfflineBtc/_collectarea"));
         }
         finally
         {
-            Environment.SetEnvironmentVariable("http_proxy", proxy);
-            WWW.ResetClient();
+            ServerFixture.UseProxy(proxy);
         }
     }
 
